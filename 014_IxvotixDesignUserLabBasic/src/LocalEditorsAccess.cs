@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using System.ComponentModel.Design;
 
-using Ixvotix.PlatformUtils;
 
 namespace Ixvotix.Design.UserLabBasic
 {

@@ -1,4 +1,3 @@
-using Ixvotix.PlatformUtils;
 using System.Drawing.Design;
 using System.Windows.Forms;
 

@@ -1,0 +1,126 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using Ixvotix.BasicLab;
+
+namespace Ixvotix.InstrumentLab
+{
+    /// <summary>
+    /// Draws seven-segment characters. A mask holds one bit a segment: a (top) is bit 0, then
+    /// b, c, d, e, f, g (middle) clockwise from the top right, and the decimal point is bit 7.
+    /// </summary>
+    public static class SegmentPainter
+    {
+        public const int DecimalPointBit = 1 << 7;
+
+        /// <summary>
+        /// The masks of the digits 0 to 9.
+        /// </summary>
+        public static readonly int[] Digits = { 0x3F, 0x06, 0x5B, 0x4F, 0x66, 0x6D, 0x7D, 0x07, 0x7F, 0x6F };
+
+        /// <summary>
+        /// The area left inside r by indents, each a fraction of r's width or height.
+        /// </summary>
+        public static RectangleF Indent( RectangleF r, SegmentIndents indents )
+        {
+            float left = indents.Left.Value * r.Width;
+            float top = indents.Top.Value * r.Height;
+            return new RectangleF( r.Left + left, r.Top + top, r.Width * ( 1 - indents.Right.Value ) - left, r.Height * ( 1 - indents.Bottom.Value ) - top );
+        }
+
+        /// <summary>
+        /// Draws one character into cell: the character takes rotation.Width of the cell's width,
+        /// slanted by rotation.Angle, and the decimal point (when visible) sits right of it. Lit
+        /// segments take the segment colours, unlit ones the inactive colour.
+        /// </summary>
+        public static void DrawCharacter( Graphics g, RectangleF cell, int mask, Segment segment, DecimalPointSegment decimalPoint, Rotation rotation, Color background )
+        {
+            float w = cell.Width * rotation.Width;
+            float h = cell.Height;
+            float x0 = cell.Left;
+            float y0 = cell.Top;
+            float t = Math.Max( 1, segment.Width.Value * w );
+            float half = t / 2;
+            float gap = segment.Gap.Value * w;
+            float mid = y0 + h / 2;
+            float left = x0 + half;
+            float right = x0 + w - half;
+            float top = y0 + half;
+            float bottom = y0 + h - half;
+
+            PointF[][] segments =
+            {
+                Bar( new PointF( left + gap, top ), new PointF( right - gap, top ), t ),
+                Bar( new PointF( right, top + gap ), new PointF( right, mid - gap ), t ),
+                Bar( new PointF( right, mid + gap ), new PointF( right, bottom - gap ), t ),
+                Bar( new PointF( left + gap, bottom ), new PointF( right - gap, bottom ), t ),
+                Bar( new PointF( left, mid + gap ), new PointF( left, bottom - gap ), t ),
+                Bar( new PointF( left, top + gap ), new PointF( left, mid - gap ), t ),
+                Bar( new PointF( left + gap, mid ), new PointF( right - gap, mid ), t ),
+            };
+
+            GraphicsState state = g.Save();
+            float slant = ( float )Math.Tan( rotation.Angle * Math.PI / 180 );
+            using( Matrix shear = new Matrix( 1, 0, -slant, 1, slant * mid, 0 ) )
+                g.MultiplyTransform( shear );
+
+            Color inactive = segment.InactiveColor.GetColor( segment.Color, background );
+            for( int i = 0; i < segments.Length; ++ i )
+                using( GraphicsPath path = new GraphicsPath() )
+                {
+                    path.AddPolygon( segments[ i ] );
+                    FillSegment( g, path, ( mask & ( 1 << i ) ) != 0, segment, inactive );
+                }
+
+            if( decimalPoint.Visible )
+            {
+                float size = decimalPoint.Size.Value * w;
+                float x = x0 + w + decimalPoint.Offset.Right.Value * w;
+                float y = y0 + h - size - decimalPoint.Offset.Bottom.Value * size;
+                using( GraphicsPath path = new GraphicsPath() )
+                {
+                    path.AddEllipse( x, y, size, size );
+                    FillSegment( g, path, ( mask & DecimalPointBit ) != 0, segment, inactive );
+                }
+            }
+
+            g.Restore( state );
+        }
+
+        static void FillSegment( Graphics g, GraphicsPath path, bool lit, Segment segment, Color inactive )
+        {
+            if( ! lit )
+            {
+                Painter.Fill( g, inactive, path );
+                return;
+            }
+
+            using( PathGradientBrush brush = new PathGradientBrush( path ) )
+            {
+                brush.CenterColor = segment.CenterColor;
+                brush.SurroundColors = new Color[] { segment.Color };
+                g.FillPath( brush, path );
+            }
+        }
+
+        /// <summary>
+        /// A bar of thickness t from p1 to p2 (horizontal or vertical) with pointed ends.
+        /// </summary>
+        static PointF[] Bar( PointF p1, PointF p2, float t )
+        {
+            float half = t / 2;
+            if( p1.Y == p2.Y )
+                return new PointF[]
+                {
+                    p1, new PointF( p1.X + half, p1.Y - half ), new PointF( p2.X - half, p2.Y - half ),
+                    p2, new PointF( p2.X - half, p2.Y + half ), new PointF( p1.X + half, p1.Y + half )
+                };
+
+            return new PointF[]
+            {
+                p1, new PointF( p1.X + half, p1.Y + half ), new PointF( p2.X + half, p2.Y - half ),
+                p2, new PointF( p2.X - half, p2.Y - half ), new PointF( p1.X - half, p1.Y + half )
+            };
+        }
+    }
+}
