@@ -109,5 +109,19 @@ namespace Ixvotix.InstrumentLab
         public Color Color { get; set; }
         public Color LightColor { get; set; }
         public bool Visible { get; set; }
+
+        /// <summary>
+        /// Draws the glass over r when visible: a shine from LightColor at the top fading into
+        /// Color, over the upper part of r.
+        /// </summary>
+        public void Draw( Graphics g, RectangleF r )
+        {
+            if( ! Visible || r.Width < 2 || r.Height < 2 )
+                return;
+
+            RectangleF shine = new RectangleF( r.Left + r.Width * 0.05f, r.Top + r.Height * 0.03f, r.Width * 0.9f, r.Height * 0.55f );
+            using( System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush( shine, LightColor, Color, 90f ) )
+                g.FillEllipse( brush, shine );
+        }
     }
 }
