@@ -8,6 +8,7 @@ namespace Ixvotix.BasicLab
     /// The base of the instruments: a control with a background Color that paints itself through
     /// PaintControl, into its client area.
     /// </summary>
+    [Designer( typeof( Ixvotix.Design.InstrumentLab.LocalControlDesigner ) )]
     public class BasicColorControl : Vcl.VclControl
     {
         Color _Color = SystemColors.Control;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 namespace Ixvotix.BasicLab
 {
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
+    [Editor( typeof( Ixvotix.Design.InstrumentLab.LocalPropertyEditor ), typeof( System.Drawing.Design.UITypeEditor ) )]
     public class ControlBevel : Vcl.VclProperty
     {
         public ElementSize Width { get; set; } = new ElementSize();
@@ -14,6 +15,7 @@ namespace Ixvotix.BasicLab
     }
 
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
+    [Editor( typeof( Ixvotix.Design.InstrumentLab.LocalPropertyEditor ), typeof( System.Drawing.Design.UITypeEditor ) )]
     public class BasicControlBorder : Vcl.VclProperty
     {
         public ControlBevel BevelOuter { get; set; } = new ControlBevel();

@@ -114,6 +114,7 @@ namespace Ixvotix.BasicLab
     }
 
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
+    [Editor( typeof( Ixvotix.Design.InstrumentLab.LocalPropertyEditor ), typeof( System.Drawing.Design.UITypeEditor ) )]
     public class GPBasicFont : Vcl.VclProperty
     {
         public string Name { get; set; } = "Microsoft Sans Serif";

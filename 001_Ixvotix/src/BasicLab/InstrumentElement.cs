@@ -9,6 +9,7 @@ namespace Ixvotix.BasicLab
     /// host's centre and Size its size, both as fractions of the host's size.
     /// </summary>
     [ToolboxItem( false )]
+    [Designer( typeof( Ixvotix.Design.InstrumentLab.LocalComponentDesigner ) )]
     public class InstrumentElement : Vcl.VclControl
     {
         static InstrumentElement()
@@ -62,6 +63,7 @@ namespace Ixvotix.BasicLab
     /// <summary>
     /// A control that draws the elements in its Elements after itself.
     /// </summary>
+    [Designer( typeof( Ixvotix.Design.InstrumentLab.LocalHostControlDesigner ) )]
     public class HostColorControl : BasicColorControl
     {
         readonly Vcl.VclComponentCollection _Elements;

@@ -5,6 +5,7 @@ using Ixvotix.BasicLab;
 namespace Ixvotix.InstrumentLab
 {
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
+    [Editor( typeof( Ixvotix.Design.InstrumentLab.LocalPropertyEditor ), typeof( System.Drawing.Design.UITypeEditor ) )]
     public class PanelBevel : Vcl.VclProperty
     {
         public ElementSize Width { get; set; } = new ElementSize();
@@ -76,6 +77,7 @@ namespace Ixvotix.InstrumentLab
     }
 
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
+    [Editor( typeof( Ixvotix.Design.InstrumentLab.LocalPropertyEditor ), typeof( System.Drawing.Design.UITypeEditor ) )]
     public class ProgressBarGauge : Vcl.VclProperty
     {
         public ProgressBarGaugeBackground Background { get; set; } = new ProgressBarGaugeBackground();

@@ -88,6 +88,7 @@ namespace Ixvotix.InstrumentLab
     }
 
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
+    [Editor( typeof( Ixvotix.Design.InstrumentLab.LocalPropertyEditor ), typeof( System.Drawing.Design.UITypeEditor ) )]
     public class SegmentFont : Vcl.VclProperty
     {
         public ElementSize Size { get; set; } = new ElementSize();
