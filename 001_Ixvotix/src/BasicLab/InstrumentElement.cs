@@ -21,7 +21,6 @@ namespace Ixvotix.BasicLab
 
         public InstrumentElement( Form owner, bool designTime )
         {
-            Visible = false;
         }
 
         public ElementOffsets Position { get; set; } = new ElementOffsets();
@@ -48,6 +47,12 @@ namespace Ixvotix.BasicLab
         /// </summary>
         public virtual void PaintElement( Graphics g, RectangleF host )
         {
+        }
+
+        protected override void OnVisibleChanged( System.EventArgs e )
+        {
+            base.OnVisibleChanged( e );
+            Changed();
         }
 
         /// <summary>
@@ -96,7 +101,7 @@ namespace Ixvotix.BasicLab
             base.OnPaint( e );
             RectangleF area = new RectangleF( 0, 0, ClientSize.Width, ClientSize.Height );
             foreach( Component component in _Elements )
-                if( component is InstrumentElement )
+                if( component is InstrumentElement && ( ( InstrumentElement )component ).Visible )
                     ( ( InstrumentElement )component ).PaintElement( e.Graphics, area );
         }
     }
