@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixvotix.BasicLab;
 using Ixvotix.InstrumentLab;
-using Ixvotix.InstrumentLabDigital;
 
 namespace SegmentTextDemo
     {

@@ -19,6 +19,65 @@ namespace Ixvotix.InstrumentLab
         public static readonly int[] Digits = { 0x3F, 0x06, 0x5B, 0x4F, 0x66, 0x6D, 0x7D, 0x07, 0x7F, 0x6F };
 
         /// <summary>
+        /// The mask that shows c: digits, letters as near as seven segments come, and a few signs;
+        /// a space or a character with no form is blank.
+        /// </summary>
+        public static int CharacterMask( char c )
+        {
+            if( c >= '0' && c <= '9' )
+                return Digits[ c - '0' ];
+
+            switch( c )
+            {
+                case 'c': return 0x58;
+                case 'h': return 0x74;
+                case 'i': return 0x10;
+                case 'o': return 0x5C;
+                case 'u': return 0x1C;
+                case '-': return 0x40;
+                case '_': return 0x08;
+                case '=': return 0x48;
+            }
+
+            const string letters = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            int[] masks = { 0x77, 0x7C, 0x39, 0x5E, 0x79, 0x71, 0x3D, 0x76, 0x06, 0x1E, 0x75, 0x38, 0x37, 0x54, 0x3F, 0x73, 0x67, 0x50, 0x6D, 0x78, 0x3E, 0x1C, 0x7E, 0x76, 0x6E, 0x5B };
+            int index = letters.IndexOf( char.ToUpperInvariant( c ) );
+            return ( index < 0 ) ? 0 : masks[ index ];
+        }
+
+        /// <summary>
+        /// Draws text into r as rows x cols characters, filling each row from the left and going on
+        /// in the next row; what does not fit is left out. A '.' lights the decimal point of the
+        /// character before it.
+        /// </summary>
+        public static void DrawText( Graphics g, RectangleF r, string text, uint rows, uint cols, Segment segment, DecimalPointSegment decimalPoint, Rotation rotation, Color background )
+        {
+            if( rows == 0 || cols == 0 )
+                return;
+
+            int[] masks = new int[ rows * cols ];
+            int count = 0;
+            foreach( char c in text ?? "" )
+            {
+                if( c == '.' && count > 0 && decimalPoint.Visible && ( masks[ count - 1 ] & DecimalPointBit ) == 0 )
+                    masks[ count - 1 ] |= DecimalPointBit;
+
+                else if( count < masks.Length )
+                    masks[ count ++ ] = ( c == '.' ) ? DecimalPointBit : CharacterMask( c );
+            }
+
+            int columns = ( int )cols;
+            float width = r.Width / columns;
+            float height = r.Height / rows;
+            float gap = ( rows > 1 ) ? height * 0.1f : 0;
+            for( int i = 0; i < masks.Length; ++ i )
+            {
+                RectangleF cell = new RectangleF( r.Left + ( i % columns ) * width, r.Top + ( i / columns ) * height + gap / 2, width, height - gap );
+                DrawCharacter( g, cell, masks[ i ], segment, decimalPoint, rotation, background );
+            }
+        }
+
+        /// <summary>
         /// The area left inside r by indents, each a fraction of r's width or height.
         /// </summary>
         public static RectangleF Indent( RectangleF r, SegmentIndents indents )
