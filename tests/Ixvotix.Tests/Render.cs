@@ -44,5 +44,18 @@ namespace Ixvotix.Tests
 
             return count;
         }
+
+        /// <summary>
+        /// Whether a and b have the same pixels within area.
+        /// </summary>
+        public static bool Same( Bitmap a, Bitmap b, Rectangle area )
+        {
+            for( int y = area.Top; y < area.Bottom; ++ y )
+                for( int x = area.Left; x < area.Right; ++ x )
+                    if( a.GetPixel( x, y ) != b.GetPixel( x, y ) )
+                        return false;
+
+            return true;
+        }
     }
 }

@@ -146,6 +146,41 @@ namespace Ixvotix.InstrumentLab
             g.Restore( state );
         }
 
+        /// <summary>
+        /// Draws a sign in area: a bar Length of height long and Width of the area's width thick,
+        /// centred on the area moved by the sign's offsets, and, when the sign shows a plus, an
+        /// upright bar across it. The bar is lit for minus or plus, the upright one for plus.
+        /// </summary>
+        public static void DrawSign( Graphics g, RectangleF area, SignSegment sign, bool minus, bool plus, Segment segment, Rotation rotation, Color background )
+        {
+            float length = sign.Length.Value * area.Height;
+            float t = Math.Max( 1, sign.Width.Value * area.Width );
+            float x = area.Left + area.Width * ( 0.5f + sign.Offsets.X.Value );
+            float y = area.Top + area.Height * ( 0.5f + sign.Offsets.Y.Value );
+
+            GraphicsState state = g.Save();
+            float slant = ( float )Math.Tan( rotation.Angle * Math.PI / 180 );
+            using( Matrix shear = new Matrix( 1, 0, -slant, 1, slant * y, 0 ) )
+                g.MultiplyTransform( shear );
+
+            Color inactive = segment.InactiveColor.GetColor( segment.Color, background );
+            using( GraphicsPath path = new GraphicsPath() )
+            {
+                path.AddPolygon( Bar( new PointF( x - length / 2, y ), new PointF( x + length / 2, y ), t ) );
+                FillSegment( g, path, minus || plus, segment, inactive );
+            }
+
+            if( sign.ShowPlus )
+                using( GraphicsPath path = new GraphicsPath() )
+                {
+                    path.AddPolygon( Bar( new PointF( x, y - length / 2 ), new PointF( x, y - t / 2 ), t ) );
+                    path.AddPolygon( Bar( new PointF( x, y + t / 2 ), new PointF( x, y + length / 2 ), t ) );
+                    FillSegment( g, path, plus, segment, inactive );
+                }
+
+            g.Restore( state );
+        }
+
         static void FillSegment( Graphics g, GraphicsPath path, bool lit, Segment segment, Color inactive )
         {
             if( ! lit )
