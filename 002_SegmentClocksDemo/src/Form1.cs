@@ -1,13 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Ixvotix.Types.Numeric;
-using Ixvotix.Basic;
 using Ixvotix.InstrumentLab;
-using Ixvotix.InstrumentLab.DigitalIO;
-using Ixvotix.InstrumentLab.DigitalIO.Generators;
-using Ixvotix.InstrumentLab.Analog;
-using Ixvotix.InstrumentLab.DataAnalysis;
 
 namespace SegmentClocksDemo
 {

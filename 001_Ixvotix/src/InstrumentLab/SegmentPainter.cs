@@ -181,6 +181,34 @@ namespace Ixvotix.InstrumentLab
             g.Restore( state );
         }
 
+        /// <summary>
+        /// Draws a separator's points, lit, in area: a point's Size is in segment thicknesses
+        /// (thickness), its Offset puts its left side and its centre's height in fractions of area.
+        /// </summary>
+        public static void DrawSeparator( Graphics g, RectangleF area, SegmentClockSeparator separator, float thickness, Segment segment, Rotation rotation, Color background )
+        {
+            GraphicsState state = g.Save();
+            float mid = area.Top + area.Height / 2;
+            float slant = ( float )Math.Tan( rotation.Angle * Math.PI / 180 );
+            using( Matrix shear = new Matrix( 1, 0, -slant, 1, slant * mid, 0 ) )
+                g.MultiplyTransform( shear );
+
+            Color inactive = segment.InactiveColor.GetColor( segment.Color, background );
+            foreach( SegmentPoint point in separator.Points )
+            {
+                float size = Math.Max( 1, point.Size.Value * thickness );
+                float x = area.Left + point.Offset.Left.Value * area.Width;
+                float y = area.Top + point.Offset.Top.Value * area.Height - size / 2;
+                using( GraphicsPath path = new GraphicsPath() )
+                {
+                    path.AddEllipse( x, y, size, size );
+                    FillSegment( g, path, true, segment, inactive );
+                }
+            }
+
+            g.Restore( state );
+        }
+
         static void FillSegment( Graphics g, GraphicsPath path, bool lit, Segment segment, Color inactive )
         {
             if( ! lit )

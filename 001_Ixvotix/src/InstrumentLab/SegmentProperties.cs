@@ -135,6 +135,11 @@ namespace Ixvotix.InstrumentLab
 
     public class MillisecondsClockSection : DigitalClockSection
     {
+        public MillisecondsClockSection()
+        {
+            Visible = false;
+        }
+
         public uint NumberDigits { get; set; } = 3;
     }
 
