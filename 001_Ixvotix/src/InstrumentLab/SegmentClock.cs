@@ -150,7 +150,7 @@ namespace Ixvotix.InstrumentLab
         /// The digits of the hours (in 12 or 24 hour form), minutes, seconds and milliseconds
         /// (to their number of digits) and "AM" or "PM"; null for a section that is not visible.
         /// </summary>
-        static string[] Texts( DigitalClockSections sections, DateTime time )
+        internal static string[] Texts( DigitalClockSections sections, DateTime time )
         {
             int hour = time.Hour;
             if( ! sections.Hours.Mode24Hours )
