@@ -47,24 +47,25 @@ namespace Ixvotix.InstrumentLab
         public ElementSize Width { get; set; } = new ElementSize();
     }
 
-    [TypeConverter( typeof( ExpandableObjectConverter ) )]
-    public class ProgressBarBorder
+    /// <summary>
+    /// A border with a Gap between it and the gauge inside.
+    /// </summary>
+    public class ProgressBarBorder : ControlBorder
     {
-        public ControlBevel BevelOuter { get; set; } = new ControlBevel();
-        public ControlInnerBevel BevelInner { get; set; } = new ControlInnerBevel();
-        public Color Color { get; set; } = SystemColors.Control;
-        public ElementSize CornerRadius { get; set; } = new ElementSize();
         public ElementSize Gap { get; set; } = new ElementSize();
-        public ElementSize Width { get; set; } = new ElementSize();
     }
 
+    /// <summary>
+    /// When Enabled, the gauge is drawn in blocks of Size with Gap between them (fractions of its
+    /// length); a Monolithic block lights only once the value passes its end.
+    /// </summary>
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
     public class ProgressBarBlock
     {
         public ElementSize EdgeRadius { get; set; } = new ElementSize();
         public bool Enabled { get; set; }
         public ElementSize Gap { get; set; } = new ElementSize();
-        public bool Monolithic { get; set; }
+        public bool Monolithic { get; set; } = true;
         public ElementSize Size { get; set; } = new ElementSize();
     }
 
