@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Ixvotix;
 using Ixvotix.BasicLab;
 using Ixvotix.InstrumentLab;
-using Ixvotix.InstrumentLabDigital;
 using Vcl;
 using System.Drawing;
 using OpenWire.Proxy;

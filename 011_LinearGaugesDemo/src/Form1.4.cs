@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Vcl;
 using Ixvotix.BasicLab;
 using Ixvotix.InstrumentLab;
-using Ixvotix.InstrumentLabDigital;
 
 namespace LinearGaugesDemo
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using Ixvotix.BasicLab;
 
 namespace Ixvotix.InstrumentLab
 {
@@ -48,6 +49,26 @@ namespace Ixvotix.InstrumentLab
                 return new RectangleF( -length / 2, -thickness / 2, length, thickness );
 
             return new RectangleF( -thickness / 2, -length / 2, thickness, length );
+        }
+
+        /// <summary>
+        /// The angle to draw a text at angle in the frame of an instrument turned by rotation, so
+        /// that it is not upside down on the screen.
+        /// </summary>
+        public static float Readable( float angle, Rotation rotation )
+        {
+            float turned = ( ( angle + ( ( rotation == null ) ? 0 : rotation.Angle ) ) % 360 + 360 ) % 360;
+            return ( turned > 90.5f && turned < 269.5f ) ? angle + 180 : angle;
+        }
+
+        /// <summary>
+        /// Draws caption as Painter.DrawCaption does, in the frame of an instrument turned by
+        /// rotation, readable on the screen.
+        /// </summary>
+        public static void DrawCaption( Graphics g, ControlText caption, RectangleF r, Rotation rotation )
+        {
+            PointF centre = new PointF( r.Left + r.Width / 2 * ( 1 + caption.Position.X.Value ), r.Top + r.Height / 2 * ( 1 + caption.Position.Y.Value ) );
+            Painter.DrawText( g, caption.Text, caption.Font, centre, Math.Min( r.Width, r.Height ), Readable( caption.Angle, rotation ) );
         }
     }
 }

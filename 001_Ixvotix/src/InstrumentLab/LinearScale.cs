@@ -8,7 +8,8 @@ namespace Ixvotix.InstrumentLab
     /// <summary>
     /// A straight scale in an instrument's upright frame: it runs along y from Start (where Min
     /// lies, Max when Reversed) to End, beside the line x = Axis, on the Side (-1 left, 1 right)
-    /// where its ticks, labels and ranges lie. Distances from the axis are fractions of Reference.
+    /// where its ticks, labels and ranges lie. Distances from the axis are fractions of Reference;
+    /// labels stay readable in an instrument turned by Turn.
     /// </summary>
     public class LinearScale
     {
@@ -20,8 +21,9 @@ namespace Ixvotix.InstrumentLab
         readonly float Start;
         readonly float End;
         readonly float Reference;
+        readonly Rotation Turn;
 
-        public LinearScale( double min, double max, bool reversed, float axis, float side, float start, float end, float reference )
+        public LinearScale( double min, double max, bool reversed, float axis, float side, float start, float end, float reference, Rotation turn )
         {
             Min = min;
             Max = max;
@@ -31,6 +33,7 @@ namespace Ixvotix.InstrumentLab
             Start = start;
             End = end;
             Reference = reference;
+            Turn = turn;
         }
 
         /// <summary>
@@ -133,7 +136,7 @@ namespace Ixvotix.InstrumentLab
                 return;
 
             string format = precision.FixedPrecision ? "F" + precision.NumberDigits : "0." + new string( '#', ( int )Math.Max( 1, precision.NumberDigits ) );
-            Painter.DrawText( g, value.ToString( format ), labels.Font, new PointF( Across( labels.Position.Value ), Place( value ) ), Reference, labels.Angle );
+            Painter.DrawText( g, value.ToString( format ), labels.Font, new PointF( Across( labels.Position.Value ), Place( value ) ), Reference, InstrumentFrame.Readable( labels.Angle, Turn ) );
         }
     }
 }

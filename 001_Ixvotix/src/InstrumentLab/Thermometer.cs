@@ -140,7 +140,7 @@ namespace Ixvotix.InstrumentLab
 
             scale.DrawRanges( g, t.Ranges );
             scale.DrawTicks( g, t.Scale );
-            Painter.DrawCaption( g, t.Caption, u );
+            InstrumentFrame.DrawCaption( g, t.Caption, u, t.Rotation );
             g.Restore( state );
         }
 
@@ -156,7 +156,7 @@ namespace Ixvotix.InstrumentLab
             float axis = u.Left + u.Width / 2 + 0.1f * w;
             float start = u.Bottom - bevel - bulb - 0.15f * w;
             float end = u.Top + bevel + 0.15f * w;
-            return new LinearScale( t.Min, t.Max, false, axis, -1, start, end, w );
+            return new LinearScale( t.Min, t.Max, false, axis, -1, start, end, w, t.Rotation );
         }
     }
 }
