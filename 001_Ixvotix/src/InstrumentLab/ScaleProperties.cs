@@ -71,8 +71,8 @@ namespace Ixvotix.InstrumentLab
     }
 
     /// <summary>
-    /// A coloured band over the scale: it ends at Range and starts where the range before it
-    /// ended (at the scale's start for the first).
+    /// A coloured band over the scale: it covers Range (a fraction of the scale) from where the
+    /// range before it ended (from the scale's start for the first).
     /// </summary>
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
     public class AnalogGaugeRange
