@@ -5,7 +5,6 @@ using Vcl;
 using OpenWire;
 using Ixvotix.BasicLab;
 using Ixvotix.InstrumentLab;
-using Ixvotix.InstrumentLabDigital;
 namespace AngularGaugesDemo
 {
   public partial class Form1 : System.Windows.Forms.Form

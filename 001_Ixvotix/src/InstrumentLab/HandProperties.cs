@@ -40,6 +40,10 @@ namespace Ixvotix.InstrumentLab
 
     public class SecondsClockHand : ClockHand
     {
+        public SecondsClockHand()
+        {
+            Discrete = true;
+        }
     }
 
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
@@ -108,7 +112,7 @@ namespace Ixvotix.InstrumentLab
     {
         public Color Color { get; set; }
         public Color LightColor { get; set; }
-        public bool Visible { get; set; }
+        public bool Visible { get; set; } = true;
 
         /// <summary>
         /// Draws the glass over r when visible: a shine from LightColor at the top fading into

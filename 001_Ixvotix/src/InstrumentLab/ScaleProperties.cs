@@ -60,8 +60,8 @@ namespace Ixvotix.InstrumentLab
 
     public class AngularGaugeScale : ReversibleGaugeScale
     {
-        public float MinAngle { get; set; }
-        public float MaxAngle { get; set; }
+        public float MinAngle { get; set; } = -45;
+        public float MaxAngle { get; set; } = 225;
     }
 
     public class BasicClockScale : BasicScale
@@ -71,8 +71,8 @@ namespace Ixvotix.InstrumentLab
     }
 
     /// <summary>
-    /// A coloured band over the scale: it ends at Range and starts where the range before it
-    /// ended (at the scale's start for the first).
+    /// A coloured band over the scale, Range of the scale long, starting where the range before
+    /// it ended (at the scale's start for the first).
     /// </summary>
     [TypeConverter( typeof( ExpandableObjectConverter ) )]
     public class AnalogGaugeRange

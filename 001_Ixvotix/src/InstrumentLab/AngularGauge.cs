@@ -1,0 +1,11 @@
+using System.ComponentModel;
+
+namespace Ixvotix.InstrumentLab
+{
+    public class AngularGauge : ExternalAngularGauge
+    {
+        public AngularGauge( IContainer container ) : base( container )
+        {
+        }
+    }
+}
