@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using OpenWire.Proxy;
-using Ixvotix.InstrumentLab.Execution;
 using Ixvotix.InstrumentLab;
 using Ixvotix.BasicLab;
-using Ixvotix.InstrumentLabDigital;
 using Vcl;
 using System.ComponentModel;
 namespace AnalogClocksDemo

@@ -3,6 +3,9 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 
+// Mono's WinForms and GDI+ are not safe to use from several threads at once.
+[assembly: Xunit.CollectionBehavior( DisableTestParallelization = true )]
+
 namespace Ixvotix.Tests
 {
     /// <summary>
