@@ -28,11 +28,19 @@ namespace Ixvotix.InstrumentLab
         }
 
         /// <summary>
-        /// Draws what lies over the hands: the top of the centre and the glass over inner.
+        /// Draws what lies over the hands: the top of the centre over its shadow (down and right
+        /// of it) and the glass over inner.
         /// </summary>
         public static void DrawTop( Graphics g, RectangleF inner, IAnalogInstrument instrument, AngularDial dial )
         {
-            DrawCenterItem( g, dial, instrument.Center.Top );
+            AnalogGaugeCenterItem top = instrument.Center.Top;
+            float size = top.Size.Value * dial.Size;
+            float offset = dial.Size * 0.015f;
+            if( size > 0 && top.Color.A > 0 )
+                using( SolidBrush brush = new SolidBrush( Color.FromArgb( top.Color.A / 3, Color.Black ) ) )
+                    g.FillEllipse( brush, dial.Centre.X - size / 2 + offset, dial.Centre.Y - size / 2 + offset, size, size );
+
+            DrawCenterItem( g, dial, top );
             instrument.Glass.Draw( g, inner );
         }
 
