@@ -40,6 +40,10 @@ namespace Ixvotix.InstrumentLab
 
     public class SecondsClockHand : ClockHand
     {
+        public SecondsClockHand()
+        {
+            Discrete = true;
+        }
     }
 
     [TypeConverter( typeof( ExpandableObjectConverter ) )]

@@ -60,8 +60,8 @@ namespace Ixvotix.InstrumentLab
 
     public class AngularGaugeScale : ReversibleGaugeScale
     {
-        public float MinAngle { get; set; }
-        public float MaxAngle { get; set; }
+        public float MinAngle { get; set; } = -45;
+        public float MaxAngle { get; set; } = 225;
     }
 
     public class BasicClockScale : BasicScale
