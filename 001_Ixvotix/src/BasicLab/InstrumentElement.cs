@@ -7,7 +7,7 @@ namespace Ixvotix.BasicLab
     /// <summary>
     /// A part drawn inside its host control: Position is the offset of its centre from the
     /// host's centre in halves of the host's size, and Size its size as fractions of the host's
-    /// size. A matrix display's layers are placed by their top left corner instead.
+    /// size.
     /// </summary>
     [ToolboxItem( false )]
     [Designer( typeof( Ixvotix.Design.InstrumentLab.LocalComponentDesigner ) )]
@@ -38,9 +38,6 @@ namespace Ixvotix.BasicLab
         {
             float width = Size.Width.Value * host.Width;
             float height = Size.Height.Value * host.Height;
-            if( Host is Ixvotix.InstrumentLab.MatrixDisplay )
-                return new RectangleF( host.Left + Position.X.Value * host.Width, host.Top + Position.Y.Value * host.Height, width, height );
-
             float x = host.Left + host.Width / 2 * ( 1 + Position.X.Value ) - width / 2;
             float y = host.Top + host.Height / 2 * ( 1 + Position.Y.Value ) - height / 2;
             return new RectangleF( x, y, width, height );

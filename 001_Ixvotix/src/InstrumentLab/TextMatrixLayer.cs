@@ -5,7 +5,8 @@ using Ixvotix.BasicLab;
 namespace Ixvotix.InstrumentLab
 {
     /// <summary>
-    /// A matrix display's layer that writes its Text in its Font, from Position.
+    /// A matrix display's layer that writes its Text in its Font, centred at Position (from the
+    /// display's centre, in halves of its size).
     /// </summary>
     public class TextMatrixLayer : InstrumentElement
     {
@@ -23,13 +24,8 @@ namespace Ixvotix.InstrumentLab
 
         public override void PaintElement( Graphics g, RectangleF host )
         {
-            if( string.IsNullOrEmpty( Text ) )
-                return;
-
-            RectangleF area = GetBounds( host );
-            using( System.Drawing.Font font = new System.Drawing.Font( Font.Name, System.Math.Max( 1, Font.Size.Value * host.Height ), GraphicsUnit.Pixel ) )
-            using( SolidBrush brush = new SolidBrush( Font.Brush.Color ) )
-                g.DrawString( Text, font, brush, area.Location );
+            PointF centre = new PointF( host.Left + host.Width / 2 * ( 1 + Position.X.Value ), host.Top + host.Height / 2 * ( 1 + Position.Y.Value ) );
+            Painter.DrawText( g, Text, Font, centre, host.Height, 0 );
         }
     }
 }
