@@ -1,4 +1,10 @@
 using System;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Drawing.Design;
+using System.Linq;
+using System.Windows.Forms;
+using Ixvotix.InstrumentLab;
 using Xunit;
 
 namespace Ixvotix.Tests
@@ -42,6 +48,30 @@ namespace Ixvotix.Tests
             {
                 AppDomain.Unload( domain );
             }
+        }
+    
+        [Fact]
+        public void AControlPlacedOnADesignSurfaceGetsItsPackagesDesigner()
+        {
+            using( DesignSurface surface = new DesignSurface( typeof( Form ) ) )
+            {
+                IDesignerHost host = ( IDesignerHost )surface.GetService( typeof( IDesignerHost ) );
+                AngularGauge gauge = ( AngularGauge )host.CreateComponent( typeof( AngularGauge ) );
+                ( ( Form )host.RootComponent ).Controls.Add( gauge );
+
+                Assert.IsType<Ixvotix.Design.InstrumentLab.LocalHostControlDesigner>( host.GetDesigner( gauge ) );
+                Assert.Equal( 1, Vcl.Imports.LoadedLibraries.Count( name => name == "InstrumentLabDsnVSD18.bpl" ) );
+            }
+        }
+
+        [Theory]
+        [InlineData( typeof( AnalogGaugeRanges ), typeof( AnalogGaugeRangesCollectionEditor ) )]
+        [InlineData( typeof( SegmentPoints ), typeof( SegmentPointsCollectionEditor ) )]
+        [InlineData( typeof( SpectrumBarColorGroups ), typeof( SpectrumBarColorGroupsCollectionEditor ) )]
+        [InlineData( typeof( Ixvotix.SignalLab.LevelValues ), typeof( Ixvotix.SignalLab.LevelValuesCollectionEditor ) )]
+        public void EachCollectionOpensItsCollectionEditor( Type collection, Type editor )
+        {
+            Assert.IsType( editor, TypeDescriptor.GetEditor( collection, typeof( UITypeEditor ) ) );
         }
     }
 }

@@ -10,8 +10,16 @@ namespace Ixvotix.InstrumentLab
     /// A panel with a rounded border and its bevels, its BackColor inside and the glass drawn over
     /// it. Border sizes are fractions of the panel's smaller side.
     /// </summary>
+    [Designer( typeof( Ixvotix.Design.InstrumentLab.LocalHostControlDesigner ) )]
     public class GlassPanel : BasicColorControl
     {
+        /// <summary>
+        /// A designer host makes controls through their parameterless constructor.
+        /// </summary>
+        public GlassPanel() : this( null )
+        {
+        }
+
         public GlassPanel( IContainer container ) : base( container )
         {
         }
