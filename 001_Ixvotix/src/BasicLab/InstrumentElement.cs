@@ -60,6 +60,15 @@ namespace Ixvotix.BasicLab
         }
 
         /// <summary>
+        /// Takes the host's value and the range it lies in: the host hands them over when its
+        /// value changes and when the element is added to it. The elements that show or follow
+        /// their host's value override it.
+        /// </summary>
+        protected internal virtual void HostValueChanged( double value, double min, double max )
+        {
+        }
+
+        /// <summary>
         /// Repaints the host after a change of this element.
         /// </summary>
         protected void Changed()
@@ -76,6 +85,9 @@ namespace Ixvotix.BasicLab
     public class HostColorControl : BasicColorControl
     {
         readonly Vcl.VclComponentCollection _Elements;
+        double _ElementsValue;
+        double _ElementsMin;
+        double _ElementsMax = 100;
 
         public HostColorControl( IContainer container ) : base( container )
         {
@@ -83,7 +95,10 @@ namespace Ixvotix.BasicLab
             _Elements.Added += delegate( Component component )
             {
                 if( component is InstrumentElement )
+                {
                     ( ( InstrumentElement )component ).Host = this;
+                    ( ( InstrumentElement )component ).HostValueChanged( _ElementsValue, _ElementsMin, _ElementsMax );
+                }
 
                 Invalidate();
             };
@@ -98,6 +113,20 @@ namespace Ixvotix.BasicLab
         public Vcl.VclComponentCollection Elements
         {
             get { return _Elements; }
+        }
+
+        /// <summary>
+        /// Hands value, lying in min..max, to the elements; the hosts with a Value call it when
+        /// their Value changes.
+        /// </summary>
+        protected void ShowInElements( double value, double min, double max )
+        {
+            _ElementsValue = value;
+            _ElementsMin = min;
+            _ElementsMax = max;
+            foreach( Component component in _Elements )
+                if( component is InstrumentElement )
+                    ( ( InstrumentElement )component ).HostValueChanged( value, min, max );
         }
 
         protected override void OnPaint( PaintEventArgs e )

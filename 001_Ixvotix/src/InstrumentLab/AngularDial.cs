@@ -19,7 +19,8 @@ namespace Ixvotix.InstrumentLab
             Centre = new PointF( bounds.Left + bounds.Width * ( 0.5f + centre.X.Value ), bounds.Top + bounds.Height * ( 0.5f + centre.Y.Value ) );
             Min = min;
             Max = max;
-            MinAngle = minAngle;
+            // A MinAngle above MaxAngle is the same direction one turn lower (315 is -45).
+            MinAngle = ( minAngle > maxAngle ) ? minAngle - 360 : minAngle;
             MaxAngle = maxAngle;
             Reversed = reversed;
         }

@@ -22,6 +22,7 @@ namespace Ixvotix.InstrumentLab
             {
                 _Value = value;
                 MoveHand( value );
+                ShowInElements( value, Min, Max );
             }
         }
     }

@@ -10,14 +10,14 @@ namespace Ixvotix.InstrumentLab
     /// A bar that fills the part of its length that Value makes of Min..Max. Color is the face
     /// inside the border; sizes are fractions of the bar's thickness, block sizes of its length.
     /// </summary>
-    public class ProgressBar : BasicColorControl
+    public class ProgressBar : HostColorControl
     {
         ControlBackground _Background = new ControlBackground();
         ProgressBarBorder _Border = new ProgressBarBorder();
         ProgressBarGauge _Gauge = new ProgressBarGauge();
         Rotation _Rotation = new Rotation();
-        int _Min;
-        int _Max = 100;
+        double _Min;
+        double _Max = 100;
         double _Value;
 
         public ProgressBar( IContainer container ) : base( container )
@@ -44,13 +44,13 @@ namespace Ixvotix.InstrumentLab
 
         public OpenWire.Proxy.SinkPin InputPin { get; set; } = new OpenWire.Proxy.SinkPin();
 
-        public int Min
+        public double Min
         {
             get { return _Min; }
             set { _Min = value; Invalidate(); }
         }
 
-        public int Max
+        public double Max
         {
             get { return _Max; }
             set { _Max = value; Invalidate(); }
@@ -65,7 +65,12 @@ namespace Ixvotix.InstrumentLab
         public double Value
         {
             get { return _Value; }
-            set { _Value = value; Invalidate(); }
+            set
+            {
+                _Value = value;
+                ShowInElements( value, Min, Max );
+                Invalidate();
+            }
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace Ixvotix.InstrumentLab
     /// <summary>
     /// Shows its Value, kept within Min and Max, as seven-segment digits with a sign.
     /// </summary>
-    public class SegmentGauge : BasicColorControl, ISegmentGauge
+    public class SegmentGauge : HostColorControl, ISegmentGauge
     {
         double _Value;
         double _Min;
@@ -51,6 +51,7 @@ namespace Ixvotix.InstrumentLab
                     return;
 
                 _Value = value;
+                ShowInElements( value, Min, Max );
                 Invalidate();
             }
         }

@@ -86,7 +86,12 @@ namespace Ixvotix.InstrumentLab
         public double Value
         {
             get { return _Value; }
-            set { _Value = value; Invalidate(); }
+            set
+            {
+                _Value = value;
+                ShowInElements( value, Min, Max );
+                Invalidate();
+            }
         }
 
         protected internal override void PaintControl( Graphics g, RectangleF bounds )
