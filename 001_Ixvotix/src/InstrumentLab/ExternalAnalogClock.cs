@@ -31,7 +31,7 @@ namespace Ixvotix.InstrumentLab
 
         void OnSystemClockTick( object sender, EventArgs e )
         {
-            if( ! InputPin.IsConnected )
+            if( SystemClock.Follows( InputPin ) )
                 Value = DateTime.Now;
         }
 

@@ -55,7 +55,7 @@ namespace Ixvotix.InstrumentLab
 
         void OnSystemClockTick( object sender, EventArgs e )
         {
-            if( InputPin == null || ! InputPin.IsConnected )
+            if( SystemClock.Follows( InputPin ) )
                 Value = DateTime.Now;
         }
 

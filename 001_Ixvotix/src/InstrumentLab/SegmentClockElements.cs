@@ -82,7 +82,7 @@ namespace Ixvotix.InstrumentLab
 
         protected override void OnSystemClockTick( object sender, EventArgs e )
         {
-            if( InputPin == null || ! InputPin.IsConnected )
+            if( SystemClock.Follows( InputPin ) )
                 base.OnSystemClockTick( sender, e );
         }
     }

@@ -12,6 +12,15 @@ namespace Ixvotix.InstrumentLab
         static Timer _Timer;
         static EventHandler _Tick;
 
+        /// <summary>
+        /// Whether a clock with this input pin follows the system clock: while the pin has no
+        /// source.
+        /// </summary>
+        public static bool Follows( OpenWire.Proxy.SinkPin pin )
+        {
+            return pin == null || ! pin.IsConnected;
+        }
+
         public static event EventHandler Tick
         {
             add
