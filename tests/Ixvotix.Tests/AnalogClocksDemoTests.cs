@@ -29,11 +29,20 @@ namespace Ixvotix.Tests
                 double minutes = ( now.Minute + now.Second / 60.0 ) / 5;
                 // Beyond the hour hand's tip and the tails: only the minute hand (or the second
                 // hand over it) is red or green there.
-                double radius = Math.Min( bitmap.Width, bitmap.Height ) / 2 * 0.7;
-                Color hand = At( bitmap, minutes, radius );
-                Color opposite = At( bitmap, minutes + 6, radius );
-                Assert.True( IsRed( hand ) || ( hand.R < 60 && hand.G > 90 && hand.B < 60 ), hand.ToString() );
-                Assert.False( IsRed( opposite ), opposite.ToString() );
+                // Three points along the hand, so that the second hand's edge crossing one of
+                // them does not hide it.
+                double radius = Math.Min( bitmap.Width, bitmap.Height ) / 2;
+                string seen = "";
+                foreach( double part in new[] { 0.62, 0.66, 0.7 } )
+                {
+                    Color hand = At( bitmap, minutes, radius * part );
+                    if( IsRed( hand ) || ( hand.R < 60 && hand.G > 90 && hand.B < 60 ) )
+                        seen += "hand ";
+
+                    Assert.False( IsRed( At( bitmap, minutes + 6, radius * part ) ), now.ToString( "HH:mm:ss.fff" ) );
+                }
+
+                Assert.True( seen != "", now.ToString( "HH:mm:ss.fff" ) );
             }
         }
 
