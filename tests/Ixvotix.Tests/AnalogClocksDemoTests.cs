@@ -32,17 +32,16 @@ namespace Ixvotix.Tests
                 // Three points along the hand, so that the second hand's edge crossing one of
                 // them does not hide it.
                 double radius = Math.Min( bitmap.Width, bitmap.Height ) / 2;
-                string seen = "";
+                bool found = false;
                 foreach( double part in new[] { 0.62, 0.66, 0.7 } )
                 {
                     Color hand = At( bitmap, minutes, radius * part );
-                    if( IsRed( hand ) || ( hand.R < 60 && hand.G > 90 && hand.B < 60 ) )
-                        seen += "hand ";
+                    found |= IsRed( hand ) || ( hand.R < 60 && hand.G > 90 && hand.B < 60 );
 
                     Assert.False( IsRed( At( bitmap, minutes + 6, radius * part ) ), now.ToString( "HH:mm:ss.fff" ) );
                 }
 
-                Assert.True( seen != "", now.ToString( "HH:mm:ss.fff" ) );
+                Assert.True( found, now.ToString( "HH:mm:ss.fff" ) );
             }
         }
 
